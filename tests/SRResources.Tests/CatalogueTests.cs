@@ -8,4 +8,11 @@ public class CatalogueTests {
     public void RecursiveContentsOfTheRootHoldEveryEntry() {
         Assert.Equal(307, SRResources.GetContentsRecursive().Count);
     }
+
+    [Fact]
+    public void EveryEntryIsNamedAfterTheLastSegmentOfItsPath() {
+        foreach (IResource resource in SRResources.GetContentsRecursive()) {
+            Assert.Equal(resource.Path.Substring(resource.Path.LastIndexOf('/') + 1), resource.Name);
+        }
+    }
 }
