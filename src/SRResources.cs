@@ -183,7 +183,7 @@ public sealed class SRResources {
     public static IList<IResource> GetContentsRecursive() {
         // The combined list is built on the first call and reused afterwards. Folder contents are
         // fixed by the static constructors, so the cached result never goes stale, and every call
-        // returns the same List instance.
+        // returns the same read-only instance.
         if (__ts_internal_recursiveLookupCache != null) {
             return __ts_internal_recursiveLookupCache;
         }
@@ -222,7 +222,7 @@ public sealed class SRResources {
         // Textures. Names are not unique in it. wheel01 occurs in CarTex, Icon and Icon/BackUp,
         // and hello occurs in Chinese, Spanish and German, so only the path tells such entries
         // apart.
-        __ts_internal_recursiveLookupCache = list;
+        __ts_internal_recursiveLookupCache = list.AsReadOnly();
         return __ts_internal_recursiveLookupCache;
     }
 
@@ -319,7 +319,7 @@ public sealed class SRResources {
             list.AddRange(DefaultMiscSounds.GetContentsRecursive());
             list.AddRange(DefaultGearSounds.GetContentsRecursive());
             list.AddRange(DefaultEngineSounds.GetContentsRecursive());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
     
@@ -405,9 +405,9 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 // A leaf folder: the combined list holds exactly the entries of GetContents(),
-                // copied once into a separate cached List.
+                // copied once into a separate list that is cached read-only.
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -497,7 +497,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -585,7 +585,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -676,7 +676,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -763,7 +763,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -893,7 +893,7 @@ public sealed class SRResources {
             // subtree. Renaming or moving the nested class would make this line pick up the
             // top-level "Materials" folder instead, with no compile error.
             list.AddRange(Materials.GetContentsRecursive());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -980,7 +980,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -1073,7 +1073,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -1177,7 +1177,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -1309,7 +1309,7 @@ public sealed class SRResources {
             list.AddRange(map1.GetContentsRecursive());
             list.AddRange(map3.GetContentsRecursive());
             list.AddRange(map4.GetContentsRecursive());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -1394,7 +1394,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -1481,7 +1481,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -1566,7 +1566,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -1651,7 +1651,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -1757,7 +1757,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -1854,7 +1854,7 @@ public sealed class SRResources {
             // BackUp holds the same five wheel names, so the combined list carries wheel01 to
             // wheel05 twice, told apart only by the "Icon/BackUp/" path.
             list.AddRange(BackUp.GetContentsRecursive());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -1939,7 +1939,7 @@ public sealed class SRResources {
         
                 List<IResource> list = new List<IResource>();
                 list.AddRange(GetContents());
-                __ts_internal_recursiveLookupCache = list;
+                __ts_internal_recursiveLookupCache = list.AsReadOnly();
                 return __ts_internal_recursiveLookupCache;
             }
         
@@ -2033,7 +2033,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -2121,7 +2121,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -2225,7 +2225,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -2312,7 +2312,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -2400,7 +2400,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -2483,7 +2483,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -2566,7 +2566,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -2648,7 +2648,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -2730,7 +2730,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 
@@ -2812,7 +2812,7 @@ public sealed class SRResources {
 
             List<IResource> list = new List<IResource>();
             list.AddRange(GetContents());
-            __ts_internal_recursiveLookupCache = list;
+            __ts_internal_recursiveLookupCache = list.AsReadOnly();
             return __ts_internal_recursiveLookupCache;
         }
 

@@ -49,6 +49,8 @@ public class CatalogueTests {
         Assert.Equal(SRResources.DefaultPrefabsForFirstInit.GetContentsRecursive(), all.Skip(77).Take(26));
         Assert.Same(SRResources.CarTex.GetContents()[0], all[103]);
         Assert.Same(all, SRResources.GetContentsRecursive());
+        Assert.Throws<NotSupportedException>(() => all.Add(SRResources.changer));
+        Assert.Throws<NotSupportedException>(() => SRResources.Icon.BackUp.GetContentsRecursive().Clear());
         IEnumerable<string> wheels = SRResources.Icon.GetContentsRecursive().Where(r => r.Name == "wheel01").Select(r => r.Path);
         Assert.Equal(new[] { "Icon/wheel01", "Icon/BackUp/wheel01" }, wheels);
         IEnumerable<string> folders = SRResources.Skin.GetContentsRecursive().Select(r => r.Path.Substring(0, r.Path.LastIndexOf('/'))).Distinct();
